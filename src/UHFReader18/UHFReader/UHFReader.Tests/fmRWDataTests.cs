@@ -231,6 +231,7 @@ namespace UHFReader.Tests
                 Write(form, 1, 2, "ABCDEF012345678900112233");
                 Press(form, Keys.Enter);
                 Assert.Equal("ABCDEF012345678900112233", Text(form, "txtReadData"));
+                Find<TextBox>(form, "txtWriteData").Text = "";
                 Press(form, Keys.Down);
                 Assert.Equal("ABCDEF012345678900112233", Text(form, "txtWriteData"));
                 Click(form, "btnSetting");
