@@ -69,8 +69,9 @@ namespace UHFReader
 
         public static bool UHFInventorySingle(int[] uiiLen, byte[] uii)
         {
-            uiiLen[0] = EpcWords(memory[EPC]) * 2;
-            return Read(memory, EPC, 1, EpcWords(memory[EPC]), uii, null);
+            int words = EpcWords(memory[EPC]);
+            uiiLen[0] = words * 2;
+            return Read(memory, EPC, 1, words, uii, null);
         }
 
         public static bool UHFStopGet()
