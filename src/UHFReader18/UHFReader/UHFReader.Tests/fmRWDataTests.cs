@@ -1,9 +1,7 @@
-using System;
 using System.Globalization;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using UHFReader;
 using Xunit;
 
 // The screen and the reader stand-in are shared state: one test at a time.
