@@ -77,7 +77,7 @@ namespace UHFReader
             this.txtWriteData.Name = "txtWriteData";
             this.txtWriteData.Size = new System.Drawing.Size(235, 62);
             this.txtWriteData.TabIndex = 22;
-            this.txtWriteData.TextChanged += new System.EventHandler(this.txtWriteData1_TextChanged);
+            this.txtWriteData.TextChanged += new System.EventHandler(this.txtWriteData_TextChanged);
             // 
             // txtReadData
             // 

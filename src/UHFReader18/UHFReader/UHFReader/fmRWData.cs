@@ -20,7 +20,7 @@ namespace UHFReader
             }
         }
 
-        private void txtWriteData1_TextChanged(object sender, EventArgs e)
+        private void txtWriteData_TextChanged(object sender, EventArgs e)
         {
             if (this.txtWriteData.Text.Length < 1)
             {
