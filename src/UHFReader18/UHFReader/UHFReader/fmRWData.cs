@@ -67,7 +67,7 @@ namespace UHFReader
                     this.labwritemsg.Text = string.Format(ui.InputDataLen, Len * 4);
                     return;
                 }
-                bool isSusess = true;
+                bool isSuccess = true;
                 byte[] write;
                 bool b;
                 if (UHF.uhf_type == UHF.UHF_TYPE.SLR5100)
@@ -75,7 +75,7 @@ namespace UHFReader
                     write = PDA_Common.DataConvert.HexStringToByteArray(datastr);
                     b = false;
                     b = UHF.UHFWriteDataSingle(Pwd, Bank, Addr, Len, write, Data, ErrorCode,password);
-                    isSusess &= b;
+                    isSuccess &= b;
                 }
                 else
                 {
@@ -88,10 +88,10 @@ namespace UHFReader
                             b = UHF.UHFWriteQTDataSingle(Pwd, Bank, Addr + i, 1, write, Data, ErrorCode, password);
                         else
                             b = UHF.UHFWriteDataSingle(Pwd, Bank, Addr + i, 1, write, Data, ErrorCode,password);
-                        isSusess &= b;
+                        isSuccess &= b;
                     }
                 }
-                if (isSusess)
+                if (isSuccess)
                 {
                     this.labwritemsg.Text = string.Format(ui.WriteAny_S, this.txtWriteData.Text);
                     //声音
