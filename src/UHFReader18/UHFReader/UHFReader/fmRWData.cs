@@ -38,8 +38,8 @@ namespace UHFReader
         {
             try
             {
-                byte[] password= new byte[8];
-                byte[] ErrorCode = new byte[2];
+                byte[] ErrorCode= new byte[8];
+                byte[] Status = new byte[2];
                 byte[] Pwd = new byte[4];
                 if (string.IsNullOrEmpty(this.txtpwd.Text.Trim()))
                 {
@@ -74,7 +74,7 @@ namespace UHFReader
                 {
                     write = PDA_Common.DataConvert.HexStringToByteArray(datastr);
                     b = false;
-                    b = UHF.UHFWriteDataSingle(Pwd, Bank, Addr, Len, write, Data, ErrorCode,password);
+                    b = UHF.UHFWriteDataSingle(Pwd, Bank, Addr, Len, write, Data, Status,ErrorCode);
                     isSuccess &= b;
                 }
                 else
@@ -85,9 +85,9 @@ namespace UHFReader
                         //写数据
                         b = false;
                         if (checkQT.Checked)
-                            b = UHF.UHFWriteQTDataSingle(Pwd, Bank, Addr + i, 1, write, Data, ErrorCode, password);
+                            b = UHF.UHFWriteQTDataSingle(Pwd, Bank, Addr + i, 1, write, Data, Status, ErrorCode);
                         else
-                            b = UHF.UHFWriteDataSingle(Pwd, Bank, Addr + i, 1, write, Data, ErrorCode,password);
+                            b = UHF.UHFWriteDataSingle(Pwd, Bank, Addr + i, 1, write, Data, Status,ErrorCode);
                         isSuccess &= b;
                     }
                 }
@@ -99,7 +99,7 @@ namespace UHFReader
                 }
                 else
                 {
-                    this.labwritemsg.Text = ui.Error + "0x" + password[0].ToString("X2");
+                    this.labwritemsg.Text = ui.Error + "0x" + ErrorCode[0].ToString("X2");
                 }
             }
             catch (System.Exception ex)
