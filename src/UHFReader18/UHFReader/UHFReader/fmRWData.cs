@@ -73,17 +73,15 @@ namespace UHFReader
                 if (UHF.uhf_type == UHF.UHF_TYPE.SLR5100)
                 {
                     write = PDA_Common.DataConvert.HexStringToByteArray(datastr);
-                    b = false;
                     b = UHF.UHFWriteDataSingle(Pwd, Bank, Addr, Len, write, Data, Status,ErrorCode);
                     isSuccess &= b;
                 }
                 else
                 {
-                    for (int i = 0; i < Convert.ToInt32(Len); i++)
+                    for (int i = 0; i < Len; i++)
                     {
                         write = PDA_Common.DataConvert.HexStringToByteArray(datastr.Substring(i * 4, 4));
                         //写数据
-                        b = false;
                         if (checkQT.Checked)
                             b = UHF.UHFWriteQTDataSingle(Pwd, Bank, Addr + i, 1, write, Data, Status, ErrorCode);
                         else
