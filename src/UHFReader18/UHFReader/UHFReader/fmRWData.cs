@@ -373,7 +373,7 @@ namespace UHFReader
 
         private void fmRWData_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 0x0D||e.KeyValue==0xEE)
+            if (e.KeyCode == Keys.Enter||e.KeyValue==0xEE)
             {
                 if (!plSetting.Visible)
                 {
@@ -396,7 +396,7 @@ namespace UHFReader
                     plSetting.Visible = false;
                 }
             }
-            if (e.KeyValue == 0x28)
+            if (e.KeyCode == Keys.Down)
             {
                 this.txtWriteData.Text = this.txtReadData.Text;
             }

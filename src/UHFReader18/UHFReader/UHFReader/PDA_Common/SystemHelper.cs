@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+
 namespace PDA_Common
 {
     public static class SystemHelper
@@ -7,7 +9,7 @@ namespace PDA_Common
         /// </summary>
         public static bool isClose(int keyValue)
         {
-            return keyValue == 0x1B;
+            return keyValue == (int)Keys.Escape;
         }
     }
 }
